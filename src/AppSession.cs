@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using Obsalin.Core.Models;
 using Obsalin.Domain;
-using Obsalin.Helpers;
 
 namespace Obsalin
 {

@@ -6,8 +6,6 @@ using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Obsalin.Core.Models;
-using Obsalin.Helpers;
-using Obsalin.Services;
 
 namespace Obsalin
 {

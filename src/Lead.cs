@@ -1,0 +1,7 @@
+namespace Obsalin.Core.Models
+{
+    /// <summary>Satu hasil scraping (lead)</summary>
+    public class Lead
+    {
+    }
+}
